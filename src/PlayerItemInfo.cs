@@ -1,0 +1,6 @@
+/// <summary>
+/// The item data that an inventory button holds.
+/// </summary>
+public class PlayerItemInfo
+{
+}
