@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text;
 using UnityEngine;
 using Xunit;
 
@@ -34,7 +35,9 @@ public class JobTests
 		csPlayerSecure secure = csPlayerSecure.GetInstance();
 		secure.SetString("NAME", "Player One");
 		Assert.Equal("Player One", secure.GetString("NAME"));
+		// Neither the value nor its plain Base64 is stored.
 		Assert.NotEqual("Player One", PlayerPrefs.GetString("NAME"));
+		Assert.NotEqual(Convert.ToBase64String(Encoding.UTF8.GetBytes("Player One")), PlayerPrefs.GetString("NAME"));
 		Assert.Equal("", secure.GetString("NEVER_SET"));
 	}
 
