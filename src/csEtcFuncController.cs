@@ -45,8 +45,6 @@ public class csEtcFuncController {
 		// Degree 90 gives (0,1); angles grow counter-clockwise when y points up.
 		float ry = _cy + (_hradius * Mathf.Sin(angle));
 
-		Vector2 _retPos = new Vector2(rx, ry);
-
-		return _retPos;
+		return new Vector2(rx, ry);
 	}
 }
