@@ -32,8 +32,6 @@ public class csPlayerSecure
 	public string GetString( string _key )
 	{
 		// Decryption uses the keys set in the constructor, so call through GetInstance first.
-		string buf = csEncryptedPlayerPrefs.GetString( _key );
-		
-		return buf;
+		return csEncryptedPlayerPrefs.GetString( _key );
 	}
 }
